@@ -57,7 +57,7 @@ public class JobTests
             Ui.Type(form, 21, "", "wr", "");
             Ui.Type(form, 22, "", "r", "");
             Ui.Inputs(form, "5", "12");
-            Ui.Click(form, "RunButton");
+            Ui.Run(form);
             Assert.EndsWith("17\r\n9\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
             Assert.Equal("06", Ui.Pc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
@@ -82,13 +82,10 @@ public class JobTests
     public void StopEndsARunningLoop()
     {
         using (Simulation form = new Simulation())
-        using (Timer timer = new Timer { Interval = 300 })
         {
             form.Show();
             Ui.Type(form, 0, "loop", "j", "loop");
-            timer.Tick += (s, e) => { timer.Stop(); Ui.Click(form, "StopButton"); };
-            timer.Start();
-            Ui.Click(form, "RunButton");
+            Ui.Run(form, 300);
             Assert.Equal("00", Ui.Pc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
         }
@@ -108,7 +105,7 @@ public class JobTests
             Ui.Type(form, 22, "", "h", "");
             Ui.Type(form, 30, "big", "", "999");
             Ui.Inputs(form, "5");
-            Ui.Click(form, "RunButton");
+            Ui.Run(form);
             Assert.Equal("22", Ui.Pc(form));
             Assert.True(Ui.Carry(form));
             Ui.Cell(form, 30).Text = "001";
@@ -119,7 +116,7 @@ public class JobTests
             Assert.False(Ui.Carry(form));
             Assert.Equal("00", Ui.Find<TableLayoutPanel>(form, "CallStack").Controls[0].Text);
             Assert.Equal("999", Ui.Cell(form, 30).Text);
-            Ui.Click(form, "RunButton");
+            Ui.Run(form);
             Assert.EndsWith("4\r\n4\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
         }
     }

@@ -39,7 +39,7 @@ public class RuleTests
             form.Show();
             Ui.Type(form, 0, "", "li", "3");
             Ui.Type(form, 1, "", "rd", "");
-            Ui.Click(form, "RunButton");
+            Ui.Run(form);
             Assert.Equal("01 3", Ui.Pc(form) + " " + Ui.Acc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
         }
@@ -59,7 +59,7 @@ public class RuleTests
                 Ui.Type(form, level * 10 + 1, "", level < 3 ? "cl" : "wr", level < 3 ? "abc".Substring(level, 1) : "");
                 Ui.Type(form, level * 10 + 2, "", "r", "");
             }
-            Ui.Click(form, "RunButton");
+            Ui.Run(form);
             Assert.EndsWith("6\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
             Assert.Equal("01 6", Ui.Pc(form) + " " + Ui.Acc(form));
         }

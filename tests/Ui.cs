@@ -20,6 +20,17 @@ static class Ui
         Find<Button>(form, button).PerformClick();
     }
 
+    // Clicks Run while a timer clicks STOP after the given time, should the run not end first.
+    public static void Run(Form form, int stopAfter = 5000)
+    {
+        using (Timer timer = new Timer { Interval = stopAfter })
+        {
+            timer.Tick += (s, e) => { timer.Stop(); Click(form, "StopButton"); };
+            timer.Start();
+            Click(form, "RunButton");
+        }
+    }
+
     public static object Call(object target, string method, params object[] args)
     {
         return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)

@@ -591,7 +591,7 @@ namespace VSWinForm {
             this.OutputBox.Name = "OutputBox";
             this.OutputBox.Size = new System.Drawing.Size(142, 198);
             this.OutputBox.TabIndex = 1;
-            this.OutputBox.Text = "Output";
+            this.OutputBox.Text = "Output\r\n";
             this.Tip.SetToolTip(this.OutputBox, "Output list of data written by the wr (write) operation.");
             // 
             // tabPage1

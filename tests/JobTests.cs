@@ -58,7 +58,7 @@ public class JobTests
             Ui.Type(form, 22, "", "r", "");
             Ui.Inputs(form, "5", "12");
             Ui.Run(form);
-            Assert.EndsWith("17\r\n9\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
+            Assert.Equal("Output\r\n17\r\n9\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
             Assert.Equal("06", Ui.Pc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
         }

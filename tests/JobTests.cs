@@ -30,11 +30,7 @@ public class JobTests
     {
         using (Simulation form = new Simulation())
         {
-            Ui.Type(form, 0, "start", "li", "5");
-            Ui.Type(form, 1, "", "rd", "");
-            Ui.Type(form, 2, "", "st", "x");
-            Ui.Type(form, 3, "", "", "7");
-            Ui.Type(form, 10, "x", "", "");
+            Ui.Type(form, "00 start:li_5", "01 :rd_", "02 :st_x", "03 :_7", "10 x:_");
             Assert.Equal(new[] { "405", "901", "-310", "007" }, Enumerable.Range(0, 4).Select(i => Ui.Cell(form, i).Text));
         }
     }
@@ -45,17 +41,8 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "", "rd", "");
-            Ui.Type(form, 1, "", "st", "x");
-            Ui.Type(form, 2, "", "rd", "");
-            Ui.Type(form, 3, "", "a", "x");
-            Ui.Type(form, 4, "", "wr", "");
-            Ui.Type(form, 5, "", "cl", "sub");
-            Ui.Type(form, 6, "", "h", "");
-            Ui.Type(form, 10, "x", "", "");
-            Ui.Type(form, 20, "sub", "li", "9");
-            Ui.Type(form, 21, "", "wr", "");
-            Ui.Type(form, 22, "", "r", "");
+            Ui.Type(form, "00 :rd_", "01 :st_x", "02 :rd_", "03 :a_x", "04 :wr_", "05 :cl_sub",
+                "06 :h_", "10 x:_", "20 sub:li_9", "21 :wr_", "22 :r_");
             Ui.Inputs(form, "5", "12");
             Ui.Run(form);
             Assert.Equal("Output\r\n17\r\n9\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
@@ -70,8 +57,7 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "", "li", "5");
-            Ui.Type(form, 1, "", "ai", "3");
+            Ui.Type(form, "00 :li_5", "01 :ai_3");
             Ui.Click(form, "StepButton");
             Assert.Equal("5", Ui.Acc(form));
             Assert.Equal("01", Ui.Pc(form));
@@ -84,7 +70,7 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "loop", "j", "loop");
+            Ui.Type(form, "00 loop:j_loop");
             Ui.Run(form, 300);
             Assert.Equal("00", Ui.Pc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
@@ -97,13 +83,8 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "", "rd", "");
-            Ui.Type(form, 1, "", "cl", "sub");
-            Ui.Type(form, 2, "", "h", "");
-            Ui.Type(form, 20, "sub", "a", "big");
-            Ui.Type(form, 21, "", "wr", "");
-            Ui.Type(form, 22, "", "h", "");
-            Ui.Type(form, 30, "big", "", "999");
+            Ui.Type(form, "00 :rd_", "01 :cl_sub", "02 :h_", "20 sub:a_big", "21 :wr_", "22 :h_",
+                "30 big:_999");
             Ui.Inputs(form, "5");
             Ui.Run(form);
             Assert.Equal("22", Ui.Pc(form));
@@ -127,31 +108,25 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            string[][] program =
-            {
-                new[] { "", "l", "big" },   // 00 acc 999
-                new[] { "", "a", "five" },  // 01 acc 4, carry
-                new[] { "", "jc", "t1" },   // 02 taken
-                new[] { "", "h", "" },      // 03
-                new[] { "t1", "sb", "one" },// 04 4 - (1 + carry) = 2
-                new[] { "", "jc", "3" },    // 05 not taken
-                new[] { "", "jz", "3" },    // 06 not taken
-                new[] { "", "si", "2" },    // 07 acc 0
-                new[] { "", "jz", "t2" },   // 08 taken
-                new[] { "", "h", "" },      // 09
-                new[] { "t2", "jm", "3" },  // 10 not taken
-                new[] { "", "si", "1" },    // 11 acc -1
-                new[] { "", "jm", "t3" },   // 12 taken
-                new[] { "", "h", "" },      // 13
-                new[] { "t3", "l", "big" }, // 14 acc 999
-                new[] { "", "ac", "big" },  // 15 999 + 999 = 1998: acc 998, carry
-                new[] { "", "ac", "one" },  // 16 998 + 1 + carry = 1000: acc 0, carry
-            };
-            for (int i = 0; i < program.Length; i++)
-                Ui.Type(form, i, program[i][0], program[i][1], program[i][2]);
-            Ui.Type(form, 20, "big", "", "999");
-            Ui.Type(form, 21, "five", "", "5");
-            Ui.Type(form, 22, "one", "", "1");
+            Ui.Type(form,
+                "00 :l_big",     // acc 999
+                "01 :a_five",    // acc 4, carry
+                "02 :jc_t1",     // taken
+                "03 :h_",
+                "04 t1:sb_one",  // 4 - (1 + carry) = 2
+                "05 :jc_3",      // not taken
+                "06 :jz_3",      // not taken
+                "07 :si_2",      // acc 0
+                "08 :jz_t2",     // taken
+                "09 :h_",
+                "10 t2:jm_3",    // not taken
+                "11 :si_1",      // acc -1
+                "12 :jm_t3",     // taken
+                "13 :h_",
+                "14 t3:l_big",   // acc 999
+                "15 :ac_big",    // 999 + 999 = 1998: acc 998, carry
+                "16 :ac_one",    // 998 + 1 + carry = 1000: acc 0, carry
+                "20 big:_999", "21 five:_5", "22 one:_1");
             string[] expected =
             {
                 "01 999 False", "02 4 True", "04 4 True", "05 2 False", "06 2 False", "07 2 False",
@@ -225,13 +200,12 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "top", "rd", "");
-            Ui.Type(form, 1, "", "j", "top");
+            Ui.Type(form, "00 top:rd_", "01 :j_top");
             Ui.Grid(form)[4, 1].Value = "again";
             Ui.Field<SaveFileDialog>(form, "saveFileDialog").FileName = file;
             Ui.Call(form, "saveFileDialog_FileOk", form, new System.ComponentModel.CancelEventArgs());
             Assert.Equal(new[] { "00 top:rd_;", "01 :j_top;again" }, File.ReadAllLines(file));
-            Ui.Type(form, 2, "", "", "-42");
+            Ui.Type(form, "02 :_-42");
             Ui.Click(form, "SaveButton");
             Assert.Equal("02 :_-42;", File.ReadAllLines(file).Last());
         }
@@ -250,7 +224,7 @@ public class JobTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "top", "li", "5");
+            Ui.Type(form, "00 top:li_5");
             Ui.Answer(DialogResult.No, () => Ui.Click(form, "ClearButton"));
             Assert.Equal("405", Ui.Cell(form, 0).Text);
             Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "ClearButton"));

@@ -13,19 +13,16 @@ public class RuleTests
         {
             form.Show();
             DataGridView grid = Ui.Grid(form);
-            Ui.Type(form, 0, "1x", "zz", "");
-            Ui.Type(form, 1, "", "li", "150");
-            Ui.Type(form, 2, "", "", "150");
-            Ui.Type(form, 3, "", "", "1000");
-            Ui.Type(form, 4, "", "j", "nowhere");
-            Assert.Equal(new object[] { "", "", "", "150", "" }, new[] { grid[1, 0].Value, grid[2, 0].Value, grid[3, 1].Value, grid[3, 2].Value, grid[3, 3].Value });
+            Ui.Type(form, "00 1x:zz_", "01 :li_150", "02 :_150", "03 :_1000", "04 :j_nowhere");
+            Assert.Equal(new object[] { "", "", "", "150", "" },
+                new[] { grid[1, 0].Value, grid[2, 0].Value, grid[3, 1].Value, grid[3, 2].Value, grid[3, 3].Value });
             Assert.Equal(new[] { "000", "400", "150", "000", "600" }, Enumerable.Range(0, 5).Select(i => Ui.Cell(form, i).Text));
             grid[2, 2].Value = "li";
             Ui.Call(form, "SourceProgram_CellEndEdit", grid, new DataGridViewCellEventArgs(2, 2));
             Assert.Equal("", grid[3, 2].Value);
 
-            Ui.Type(form, 5, "x", "", "");
-            string message = Ui.Answer(DialogResult.OK, () => Ui.Type(form, 6, "x", "", ""));
+            Ui.Type(form, "05 x:_");
+            string message = Ui.Answer(DialogResult.OK, () => Ui.Type(form, "06 x:_"));
             Assert.Contains("Duplicate name", message);
             Assert.Equal(new object[] { "x", "" }, new[] { grid[1, 5].Value, grid[1, 6].Value });
         }
@@ -37,8 +34,7 @@ public class RuleTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "", "li", "3");
-            Ui.Type(form, 1, "", "rd", "");
+            Ui.Type(form, "00 :li_3", "01 :rd_");
             Ui.Run(form);
             Assert.Equal("01 3", Ui.Pc(form) + " " + Ui.Acc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
@@ -51,14 +47,8 @@ public class RuleTests
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, 0, "", "cl", "a");
-            Ui.Type(form, 1, "", "h", "");
-            for (int level = 1; level <= 3; level++)
-            {
-                Ui.Type(form, level * 10, "abc".Substring(level - 1, 1), "ai", level.ToString());
-                Ui.Type(form, level * 10 + 1, "", level < 3 ? "cl" : "wr", level < 3 ? "abc".Substring(level, 1) : "");
-                Ui.Type(form, level * 10 + 2, "", "r", "");
-            }
+            Ui.Type(form, "00 :cl_a", "01 :h_", "10 a:ai_1", "11 :cl_b", "12 :r_", "20 b:ai_2", "21 :cl_c",
+                "22 :r_", "30 c:ai_3", "31 :wr_", "32 :r_");
             Ui.Run(form);
             Assert.EndsWith("6\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
             Assert.Equal("01 6", Ui.Pc(form) + " " + Ui.Acc(form));

@@ -55,15 +55,20 @@ static class Ui
 
     public static DataGridView Grid(Form form) { return Find<DataGridView>(form, "SourceProgram"); }
 
-    // Types label, op code and reference into a row of the Assembler grid, ending each edit.
-    public static void Type(Form form, int row, string label, string op, string reference)
+    // Types rows given as "NN label:op_ref", as in a source file, into the Assembler grid,
+    // ending the edit of each cell.
+    public static void Type(Form form, params string[] rows)
     {
         DataGridView grid = Grid(form);
-        string[] texts = { label, op, reference };
-        for (int column = 1; column <= 3; column++)
+        foreach (string row in rows)
         {
-            grid[column, row].Value = texts[column - 1];
-            Call(form, "SourceProgram_CellEndEdit", grid, new DataGridViewCellEventArgs(column, row));
+            string[] parts = row.Split(' ', ':', '_');
+            int address = int.Parse(parts[0]);
+            for (int column = 1; column <= 3; column++)
+            {
+                grid[column, address].Value = parts[column];
+                Call(form, "SourceProgram_CellEndEdit", grid, new DataGridViewCellEventArgs(column, address));
+            }
         }
     }
 

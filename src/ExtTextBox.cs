@@ -97,9 +97,8 @@ namespace VSWinForm
         private void MemoryLocation_Validated(object sender, System.EventArgs e)
         {
             int parse;
-            // Text that does not parse is left as typed.
-            if (Int32.TryParse(this.Text, out parse))
-                Value = parse;
+            // Text that does not parse, such as pasted letters, becomes zero.
+            Value = Int32.TryParse(this.Text, out parse) ? parse : 0;
             return;
         }
 
@@ -116,10 +115,10 @@ namespace VSWinForm
         {
             int parse;
             bool failed = !Int32.TryParse(this.Text, out parse);
-            // The bound is fixed at four characters and 999 whatever Digits and Signed say; any
-            // text that fails to parse, including a lone sign or an empty box, is put back to the
-            // text from before the key went down.
-            if ((this.Text.Length > 4) || failed || (Math.Abs(parse) > 999))
+            // Text longer than Digits and a sign allow, a value beyond Digits, or any text that
+            // fails to parse, including a lone sign or an empty box, is put back to the text from
+            // before the key went down.
+            if ((this.Text.Length > digits + (isSigned ? 1 : 0)) || failed || (Math.Abs(parse) >= Math.Pow(10, digits)))
                 this.Text = saveText;
             return;
         }
@@ -138,6 +137,7 @@ namespace VSWinForm
     {
         protected override void PreFilterProperties(System.Collections.IDictionary properties)
         {
+            base.PreFilterProperties(properties);
             // Hides these from the designer so the width and text are set only through Digits and
             // Value.
             properties.Remove("Multiline");

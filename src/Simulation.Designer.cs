@@ -268,7 +268,7 @@ namespace VSWinForm {
             this.StopButton.Size = new System.Drawing.Size(103, 25);
             this.StopButton.TabIndex = 10;
             this.StopButton.Text = "STOP";
-            this.Tip.SetToolTip(this.StopButton, "Depress to stop a running program.\\nHighlited when a halt instruction is executed" +
+            this.Tip.SetToolTip(this.StopButton, "Depress to stop a running program.\r\nHighlited when a halt instruction is executed" +
         ".");
             this.StopButton.UseVisualStyleBackColor = true;
             this.StopButton.Click += new System.EventHandler(this.StopButton_Click);

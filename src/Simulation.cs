@@ -277,17 +277,18 @@ namespace VSWinForm
                         {
                             // Takes the selected input cell, then moves the selection to the next
                             // row so successive rd instructions consume the input list in order.
-                            // With no selection or an empty cell, the step fails and the run stops
-                            // at this rd, so it can be retried after input is entered.
+                            // With no selection or a cell that holds no number, the step fails and
+                            // the run stops at this rd, so it can be retried after input is entered.
                             case ExtendedOpCodes.rd: //read input into acc
                                 {
                                     System.Windows.Forms.DataGridViewSelectedCellCollection selected = InputGridView.SelectedCells;
                                     if (selected.Count > 0)
                                     {
                                         object obj = selected[0].Value;
-                                        if (obj != null)
+                                        int input;
+                                        if (obj != null && Int32.TryParse(obj.ToString(), out input))
                                         {
-                                            Accumulator = Convert.ToUInt16(obj.ToString());
+                                            Accumulator = input;
                                             selected[0].Selected = false;
                                             int nextRow = selected[0].RowIndex + 1;
                                             if (nextRow < InputGridView.Rows.Count && InputGridView[0, nextRow] != null)

@@ -160,6 +160,14 @@ public class JobTests
             cell.Text = "7";
             Ui.Call(cell, "OnValidated", System.EventArgs.Empty);
             Assert.Equal("007", cell.Text);
+            cell.Text = "x1";
+            Ui.Call(cell, "OnValidated", System.EventArgs.Empty);
+            Assert.Equal(0, cell.Value);
+            ExtTextBox wide = new ExtTextBox { Digits = 4 };
+            Ui.Call(wide, "OnKeyDown", new KeyEventArgs(Keys.D4));
+            wide.Text = "-1234";
+            Ui.Call(wide, "OnKeyUp", new KeyEventArgs(Keys.D4));
+            Assert.Equal("-1234", wide.Text);
 
             DataGridView grid = Ui.Grid(form);
             cell.Focus();

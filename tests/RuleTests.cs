@@ -29,15 +29,19 @@ public class RuleTests
     }
 
     [Fact]
-    public void RunStopsOnAReadWithNoInputLeft()
+    public void RunStopsOnAReadWithNoNumberLeft()
     {
         using (Simulation form = new Simulation())
         {
             form.Show();
-            Ui.Type(form, "00 :li_3", "01 :rd_");
+            Ui.Type(form, "00 :li_3", "01 :rd_", "02 :wr_", "03 :j_1");
             Ui.Run(form);
             Assert.Equal("01 3", Ui.Pc(form) + " " + Ui.Acc(form));
             Assert.Equal(System.Drawing.Color.Red, Ui.Find<Button>(form, "StopButton").BackColor);
+            Ui.Inputs(form, "-5", "x");
+            Ui.Run(form);
+            Assert.Equal("01 -5", Ui.Pc(form) + " " + Ui.Acc(form));
+            Assert.EndsWith("\n-5\r\n", Ui.Find<TextBox>(form, "OutputBox").Text);
         }
     }
 

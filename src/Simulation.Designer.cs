@@ -39,7 +39,7 @@ namespace VSWinForm {
             this.StepButton = new System.Windows.Forms.Button();
             this.RunButton = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.ButtonLoad = new System.Windows.Forms.Button();
+            this.LoadButton = new System.Windows.Forms.Button();
             this.ClearButton = new System.Windows.Forms.Button();
             this.SaveButton = new System.Windows.Forms.Button();
             this.SaveAsButton = new System.Windows.Forms.Button();
@@ -297,7 +297,7 @@ namespace VSWinForm {
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.ButtonLoad);
+            this.groupBox2.Controls.Add(this.LoadButton);
             this.groupBox2.Controls.Add(this.ClearButton);
             this.groupBox2.Controls.Add(this.SaveButton);
             this.groupBox2.Controls.Add(this.SaveAsButton);
@@ -308,16 +308,16 @@ namespace VSWinForm {
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Source Program";
             // 
-            // ButtonLoad
+            // LoadButton
             // 
-            this.ButtonLoad.Location = new System.Drawing.Point(11, 14);
-            this.ButtonLoad.Name = "ButtonLoad";
-            this.ButtonLoad.Size = new System.Drawing.Size(67, 24);
-            this.ButtonLoad.TabIndex = 28;
-            this.ButtonLoad.Text = "Load";
-            this.Tip.SetToolTip(this.ButtonLoad, "Load a source program from a file.");
-            this.ButtonLoad.UseVisualStyleBackColor = true;
-            this.ButtonLoad.Click += new System.EventHandler(this.LoadButton_Click);
+            this.LoadButton.Location = new System.Drawing.Point(11, 14);
+            this.LoadButton.Name = "LoadButton";
+            this.LoadButton.Size = new System.Drawing.Size(67, 24);
+            this.LoadButton.TabIndex = 28;
+            this.LoadButton.Text = "Load";
+            this.Tip.SetToolTip(this.LoadButton, "Load a source program from a file.");
+            this.LoadButton.UseVisualStyleBackColor = true;
+            this.LoadButton.Click += new System.EventHandler(this.LoadButton_Click);
             // 
             // ClearButton
             // 
@@ -353,7 +353,7 @@ namespace VSWinForm {
             this.SaveAsButton.Text = "SaveAs";
             this.Tip.SetToolTip(this.SaveAsButton, "Save the current program under a different name.");
             this.SaveAsButton.UseVisualStyleBackColor = true;
-            this.SaveAsButton.Click += new System.EventHandler(this.SaveButtonAs_Click);
+            this.SaveAsButton.Click += new System.EventHandler(this.SaveAsButton_Click);
             // 
             // groupBox1
             // 
@@ -755,7 +755,7 @@ namespace VSWinForm {
         private System.Windows.Forms.ColumnHeader OpName;
         private System.Windows.Forms.ColumnHeader Description;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button ButtonLoad;
+        private System.Windows.Forms.Button LoadButton;
         private System.Windows.Forms.Button ClearButton;
         private System.Windows.Forms.Button SaveButton;
         private System.Windows.Forms.Button SaveAsButton;

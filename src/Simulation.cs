@@ -634,7 +634,7 @@ namespace VSWinForm
             WriteFile(saveFileDialog.FileName);
         }
 
-        private void SaveButtonAs_Click(object sender, EventArgs e)
+        private void SaveAsButton_Click(object sender, EventArgs e)
         {
             saveFileDialog.ShowDialog();
         }

@@ -66,7 +66,7 @@ namespace VSWinForm {
             this.OutputBox = new System.Windows.Forms.TextBox();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
-            this.SourceCode = new System.Windows.Forms.ListView();
+            this.OpCodeList = new System.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.Op = new System.Windows.Forms.ColumnHeader();
             this.OpName = new System.Windows.Forms.ColumnHeader();
@@ -615,26 +615,26 @@ namespace VSWinForm {
             // 
             // splitContainer2.Panel1
             // 
-            this.splitContainer2.Panel1.Controls.Add(this.SourceCode);
+            this.splitContainer2.Panel1.Controls.Add(this.OpCodeList);
             this.splitContainer2.Size = new System.Drawing.Size(276, 527);
             this.splitContainer2.SplitterDistance = 316;
             this.splitContainer2.TabIndex = 3;
             // 
-            // SourceCode
+            // OpCodeList
             // 
-            this.SourceCode.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.OpCodeList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeader1,
             this.Op,
             this.OpName,
             this.Description});
-            this.SourceCode.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SourceCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.SourceCode.Location = new System.Drawing.Point(0, 0);
-            this.SourceCode.Name = "SourceCode";
-            this.SourceCode.Size = new System.Drawing.Size(272, 312);
-            this.SourceCode.TabIndex = 3;
-            this.SourceCode.UseCompatibleStateImageBehavior = false;
-            this.SourceCode.View = System.Windows.Forms.View.Details;
+            this.OpCodeList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.OpCodeList.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.OpCodeList.Location = new System.Drawing.Point(0, 0);
+            this.OpCodeList.Name = "OpCodeList";
+            this.OpCodeList.Size = new System.Drawing.Size(272, 312);
+            this.OpCodeList.TabIndex = 3;
+            this.OpCodeList.UseCompatibleStateImageBehavior = false;
+            this.OpCodeList.View = System.Windows.Forms.View.Details;
             // 
             // columnHeader1
             // 
@@ -749,7 +749,7 @@ namespace VSWinForm {
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private System.Windows.Forms.ListView SourceCode;
+        private System.Windows.Forms.ListView OpCodeList;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader Op;
         private System.Windows.Forms.ColumnHeader OpName;

@@ -128,7 +128,7 @@ namespace VSWinForm
             EmitExtended(ExtendedOpCodes.wr, "wr", "Write");
             EmitExtended(ExtendedOpCodes.r, "r", "Return");
             string tip = "";
-            foreach (ListViewItem item in SourceCode.Items)
+            foreach (ListViewItem item in OpCodeList.Items)
             {
                 // The op code tooltip lists each name with its description, one per line.
                 tip += item.SubItems[2].Text + " " + item.SubItems[3].Text + '\n';
@@ -147,7 +147,7 @@ namespace VSWinForm
             item.SubItems.Add(opNumber.ToString());
             item.SubItems.Add(opName);
             item.SubItems.Add(opDescription);
-            SourceCode.Items.Add(item);
+            OpCodeList.Items.Add(item);
             // Also registers the mnemonic for the assembler. Each name can be registered only
             // once.
             instructions.Add(opName, opNumber);

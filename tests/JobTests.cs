@@ -21,7 +21,7 @@ public class JobTests
             Assert.Equal("00", Ui.Pc(form));
             Assert.Equal("000", Ui.Acc(form));
             Assert.False(Ui.Carry(form));
-            Assert.Equal(18, Ui.Find<ListView>(form, "SourceCode").Items.Count);
+            Assert.Equal(18, Ui.Find<ListView>(form, "OpCodeList").Items.Count);
         }
     }
 
@@ -249,7 +249,7 @@ public class JobTests
     {
         using (Simulation form = new Simulation())
         {
-            ListViewItem store = Ui.Find<ListView>(form, "SourceCode").Items[6];
+            ListViewItem store = Ui.Find<ListView>(form, "OpCodeList").Items[6];
             Assert.Equal(new[] { "-3", "st", "Store" }, store.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
             string tip = Ui.Grid(form).Columns["OpCode"].ToolTipText;
             Assert.StartsWith("h Halt\na Add\n", tip);

@@ -196,14 +196,13 @@ namespace VSWinForm
                 return false;
             bool ok = true;
             int currentPC = PCExtTextBox.Value;
-            int index = currentPC;
             // The PC is advanced before the instruction runs. Jumps therefore simply overwrite it,
             // and cl pushes the address after the call, which is where r returns to. The value
             // wraps to 0 after 99.
             PCExtTextBox.Value = (PCExtTextBox.Value + 1) % 100;
             // Memory.Controls was filled row by row, ten cells per row, so a child's index is its
             // address. For example, cell row 3, column 7 is index 37.
-            ExtTextBox tb = (ExtTextBox)Memory.Controls[index];
+            ExtTextBox tb = (ExtTextBox)Memory.Controls[currentPC];
             tb.BackColor = Color.Azure;
             int instruction = Convert.ToInt32(tb.Text);
             // Integer division and remainder truncate toward zero, so the sign of the instruction
@@ -336,7 +335,7 @@ namespace VSWinForm
                 Stop = true;
             }
             // Highlights the next instruction to be executed.
-            ExtTextBox sel = (ExtTextBox)Memory.Controls[(int)Convert.ToInt16(PCExtTextBox.Text)];
+            ExtTextBox sel = (ExtTextBox)Memory.Controls[Convert.ToInt16(PCExtTextBox.Text)];
             sel.BackColor = Color.Yellow;
 
             return true;
@@ -418,8 +417,7 @@ namespace VSWinForm
 
         private void ClearButton_Click(object sender, EventArgs e)
         {
-            TabControl tc = (TabControl)AssemblerTab.Parent;
-            tc.SelectedTab = AssemblerTab;
+            tabControl1.SelectedTab = AssemblerTab;
             if (MessageBox.Show("Delete all the source code", "Clear", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 for (int i = 0; i < SourceProgram.RowCount; i++)
@@ -531,7 +529,7 @@ namespace VSWinForm
                 string label = SourceProgram[1, i].Value.ToString();
                 if (label != "")
                 {
-                    labels.Add(label.ToString(), i);
+                    labels.Add(label, i);
                     dirty = true;
                 }
                 // The source counts as non-empty when any label, opcode or reference is present.
@@ -626,8 +624,7 @@ namespace VSWinForm
                     catch (Exception) { }
                 }
             }
-            TabControl tc = (TabControl)AssemblerTab.Parent;
-            tc.SelectedTab = AssemblerTab;
+            tabControl1.SelectedTab = AssemblerTab;
         }
         private void saveFileDialog_FileOk(object sender, CancelEventArgs e)
         {

@@ -210,10 +210,10 @@ namespace VSWinForm
             // 902 gives 9 (extended) with sub-code 2 (wr).
             OpCodes op = (OpCodes)(instruction / 100);
             int address = Math.Abs(instruction % 100);
-            ExtTextBox temp = (ExtTextBox)Memory.Controls[address];
+            ExtTextBox operand = (ExtTextBox)Memory.Controls[address];
             // n is read for every instruction, even immediates and jumps. This is harmless because
             // address is always in the range 0..99.
-            int n = temp.Value;
+            int n = operand.Value;
             switch (op)
             {
                 case OpCodes.a: //add: acc += (n)
@@ -232,7 +232,7 @@ namespace VSWinForm
                     Accumulator = n;
                     break;
                 case OpCodes.st: //store: (n) = acc
-                    temp.Value = Accumulator;
+                    operand.Value = Accumulator;
                     break;
                 case OpCodes.li: //load: acc = n
                     Accumulator = address;
